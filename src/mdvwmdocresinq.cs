@@ -4,9 +4,7 @@ using System.Xml;
 using System.Web;
 
 using System.Collections;
-using Ramco.VW.RT.Web.UI;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Service;
 using Ramco.VW.RT.Web.Controls;
 
 using Plf.Ramco.WebCallout.Interface;
