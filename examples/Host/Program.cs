@@ -25,20 +25,29 @@ namespace Host
                 return 1;
             }
 
-            Assembly asmCallouts = Assembly.Load("App.ScreenCallouts");
             foreach (string sName in args)
             {
-                Type tCallout = asmCallouts.GetType("App.ScreenCallouts." + sName);
-                if (tCallout == null || !typeof(IIlboCallOut).IsAssignableFrom(tCallout))
+                object oCallout = LoadCallout(sName);
+                if (oCallout == null)
                 {
                     Console.WriteLine(sName + ": no such screen callout");
                     continue;
                 }
 
                 Console.WriteLine(sName);
-                RunRequest(Activator.CreateInstance(tCallout), StartSession());
+                RunRequest(oCallout, StartSession());
             }
             return 0;
+        }
+
+        /// <summary>
+        /// Loads App.ScreenCallouts.sName from the callout assembly and creates it, as the runtime
+        /// loads a screen's callout; null when there is no such callout.
+        /// </summary>
+        public static object LoadCallout(string sName)
+        {
+            Type tCallout = Assembly.Load("App.ScreenCallouts").GetType("App.ScreenCallouts." + sName);
+            return tCallout == null || !typeof(IIlboCallOut).IsAssignableFrom(tCallout) ? null : Activator.CreateInstance(tCallout);
         }
 
         /// <summary>

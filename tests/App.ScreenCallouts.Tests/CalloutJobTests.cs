@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
@@ -41,11 +40,6 @@ namespace App.ScreenCallouts.Tests
                 .Select(tCallout => new object[] { tCallout.Name });
         }
 
-        private static object Create(string sName)
-        {
-            return Activator.CreateInstance(typeof(ConfigInquiryHandler).Assembly.GetType("App.ScreenCallouts." + sName));
-        }
-
         private void AssertContextItemsUntouched()
         {
             Assert.Same(htOriginal, htContextItems);
@@ -72,7 +66,7 @@ namespace App.ScreenCallouts.Tests
         [MemberData(nameof(Callouts))]
         public void Construction_ReturnsTrue_AndLeavesRefArgumentsUntouched(string sName)
         {
-            IIlboCallOut oCallOut = (IIlboCallOut)Create(sName);
+            IIlboCallOut oCallOut = (IIlboCallOut)Program.LoadCallout(sName);
             IContext ISMContext = (IContext)oCallOut;
 
             Assert.True(oCallOut.Constructor_Start(ref htContextItems));
@@ -94,7 +88,7 @@ namespace App.ScreenCallouts.Tests
         [MemberData(nameof(Callouts))]
         public void ControlsAndDataItems_LeaveThemToStandardProcessing(string sName)
         {
-            object oCallout = Create(sName);
+            object oCallout = Program.LoadCallout(sName);
             IILBO oIlbo = (IILBO)oCallout;
             IIlboCallOut oCallOut = (IIlboCallOut)oCallout;
 
@@ -114,7 +108,7 @@ namespace App.ScreenCallouts.Tests
         [MemberData(nameof(Callouts))]
         public void ScreenAndTaskData_LeaveTheScreenAsItIs(string sName)
         {
-            IILBO oIlbo = (IILBO)Create(sName);
+            IILBO oIlbo = (IILBO)Program.LoadCallout(sName);
             XmlDocument xmlScreen = new XmlDocument();
             xmlScreen.LoadXml("<screen tab=\"main\"><control id=\"txtDocNo\">DOC-001</control></screen>");
 
@@ -130,7 +124,7 @@ namespace App.ScreenCallouts.Tests
         [MemberData(nameof(Callouts))]
         public void ContextValues_AreTrueForAnyName(string sName)
         {
-            IContext oContext = (IContext)Create(sName);
+            IContext oContext = (IContext)Program.LoadCallout(sName);
 
             oContext.SetContextValue("ICT_DOCNO", "DOC-001");
 
@@ -142,7 +136,7 @@ namespace App.ScreenCallouts.Tests
         [MemberData(nameof(Callouts))]
         public void Tasks_ReturnTrue_WithNoTargetURL(string sName)
         {
-            object oCallout = Create(sName);
+            object oCallout = Program.LoadCallout(sName);
             IILBO oIlbo = (IILBO)oCallout;
             IIlboCallOut oCallOut = (IIlboCallOut)oCallout;
             IContext ISMContext = (IContext)oCallout;
@@ -170,7 +164,7 @@ namespace App.ScreenCallouts.Tests
         [MemberData(nameof(Callouts))]
         public void ServiceCalls_ReturnTrue_AndKeepTheServiceName(string sName)
         {
-            IIlboCallOut oCallOut = (IIlboCallOut)Create(sName);
+            IIlboCallOut oCallOut = (IIlboCallOut)Program.LoadCallout(sName);
             string sServiceName = "docinqsrv";
 
             Assert.True(oCallOut.ExecuteService_Start(ref sServiceName));
@@ -183,7 +177,7 @@ namespace App.ScreenCallouts.Tests
         [MemberData(nameof(Callouts))]
         public void AsynchronousHooks_ReturnTrue(string sName)
         {
-            object oCallout = Create(sName);
+            object oCallout = Program.LoadCallout(sName);
             IIlboCallOut oCallOut = (IIlboCallOut)oCallout;
             IContext ISMContext = (IContext)oCallout;
             bool bServiceResult = false;
@@ -203,7 +197,7 @@ namespace App.ScreenCallouts.Tests
         [MemberData(nameof(Callouts))]
         public void FillMessageObject_RecordsTheErrorInTheSessionsMessageObject(string sName)
         {
-            FillMessageObject(Create(sName));
+            FillMessageObject(Program.LoadCallout(sName));
 
             Assert.Equal(new[] { "TEST0001", "Sample error", "Test : Fill()", "", "5" }, Assert.Single(Messages()));
         }
@@ -212,7 +206,7 @@ namespace App.ScreenCallouts.Tests
         [MemberData(nameof(Callouts))]
         public void FillMessageObject_WithNoSessionManager_RecordsNothingAndThrowsNothing(string sName)
         {
-            object oCallout = Create(sName);
+            object oCallout = Program.LoadCallout(sName);
 
             HttpContext.Current.Session.Remove("SessionManager");
             FillMessageObject(oCallout);
