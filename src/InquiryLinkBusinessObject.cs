@@ -138,8 +138,7 @@ namespace App.ScreenCallouts
         {
             try
             {
-                // The cast makes the literal an Int64 to match the return type.
-                return (Int64)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -927,7 +926,7 @@ namespace App.ScreenCallouts
             try
             {
                 // This start hook also reports one instance per data item.
-                return (Int64)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -943,7 +942,7 @@ namespace App.ScreenCallouts
         {
             try
             {
-                return (Int64)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -960,7 +959,7 @@ namespace App.ScreenCallouts
         {
             try
             {
-                return (Int64)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -976,7 +975,7 @@ namespace App.ScreenCallouts
         {
             try
             {
-                return (Int64)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -994,7 +993,7 @@ namespace App.ScreenCallouts
         {
             try
             {
-                return (Int64)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1010,7 +1009,7 @@ namespace App.ScreenCallouts
         {
             try
             {
-                return (Int64)1;
+                return 1;
             }
             catch (Exception ex)
             {
