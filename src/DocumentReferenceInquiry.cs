@@ -914,8 +914,7 @@ public bool Constructor_Start(ref Dictionary<string,object> htContextItems)
 			FillMessageObject("DocumentReferenceInquiry : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 			// False here is the only failure signal the caller gets from this hook, because the
 			// exception is not propagated.
-			bool functionReturnedValue = false;
-			return functionReturnedValue;
+			return false;
 		}
 	}
 	public bool PerformTask_Start(string sControlID,string sEventName, string sEventDetails, out string sTargetURL,ref Hashtable htContextItems)
@@ -928,8 +927,7 @@ public bool Constructor_Start(ref Dictionary<string,object> htContextItems)
 		catch(Exception ex)
 		{
 			FillMessageObject("DocumentReferenceInquiry : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-			bool functionReturnedValue = false;
-			return functionReturnedValue;
+			return false;
 		}
 	}
 	/// <summary>
@@ -946,8 +944,7 @@ public bool Constructor_Start(ref Dictionary<string,object> htContextItems)
 		catch(Exception ex)
 		{
 			FillMessageObject("DocumentReferenceInquiry : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-			bool functionReturnedValue = false;
-			return functionReturnedValue;
+			return false;
 		}
 	}
 	public bool PerformTask_After_Context(string sControlID,string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
@@ -960,8 +957,7 @@ public bool Constructor_Start(ref Dictionary<string,object> htContextItems)
 		catch(Exception ex)
 		{
 			FillMessageObject("DocumentReferenceInquiry : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-			bool functionReturnedValue = false;
-			return functionReturnedValue;
+			return false;
 		}
 	}
 	public bool PerformTask_Before_ExecuteService(string sControlID,string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string,object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
@@ -974,8 +970,7 @@ public bool Constructor_Start(ref Dictionary<string,object> htContextItems)
 		catch(Exception ex)
 		{
 			FillMessageObject("DocumentReferenceInquiry : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-			bool functionReturnedValue = false;
-			return functionReturnedValue;
+			return false;
 		}
 	}
 	public bool PerformTask_Before_ExecuteService(string sControlID,string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
@@ -988,8 +983,7 @@ public bool Constructor_Start(ref Dictionary<string,object> htContextItems)
 		catch(Exception ex)
 		{
 			FillMessageObject("DocumentReferenceInquiry : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-			bool functionReturnedValue = false;
-			return functionReturnedValue;
+			return false;
 		}
 	}
 	/// <summary>
@@ -1006,8 +1000,7 @@ public bool Constructor_Start(ref Dictionary<string,object> htContextItems)
 		catch(Exception ex)
 		{
 			FillMessageObject("DocumentReferenceInquiry : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-			bool functionReturnedValue = false;
-			return functionReturnedValue;
+			return false;
 		}
 	}
 	public bool PerformTask_After_ExecuteService(string sControlID,string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker,  ref bool bServiceResult)
@@ -1020,8 +1013,7 @@ public bool Constructor_Start(ref Dictionary<string,object> htContextItems)
 		catch(Exception ex)
 		{
 			FillMessageObject("DocumentReferenceInquiry : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-			bool functionReturnedValue = false;
-			return functionReturnedValue;
+			return false;
 		}
 	}
   public bool PerformTask_End(string sControlID,string sEventName, string sEventDetails, out string sTargetURL,  ref Dictionary<string,object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker,  ref bool bServiceResult) 
@@ -1034,8 +1026,7 @@ public bool Constructor_Start(ref Dictionary<string,object> htContextItems)
     catch(Exception ex) 
     { 
 			FillMessageObject("DocumentReferenceInquiry : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-			bool functionReturnedValue = false;
-			return functionReturnedValue;
+			return false;
     } 
 	}
   public bool PerformTask_End(string sControlID,string sEventName, string sEventDetails, out string sTargetURL,  ref Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker,  ref bool bServiceResult) 
@@ -1048,8 +1039,7 @@ public bool Constructor_Start(ref Dictionary<string,object> htContextItems)
     catch(Exception ex) 
     { 
 			FillMessageObject("DocumentReferenceInquiry : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-			bool functionReturnedValue = false;
-			return functionReturnedValue;
+			return false;
     } 
 	}
 	/// <summary>
@@ -1066,8 +1056,7 @@ public bool Constructor_Start(ref Dictionary<string,object> htContextItems)
 		catch(Exception exx)
 		{
 			FillMessageObject("DocumentReferenceInquiry : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
-			bool functionReturnedValue = false;
-			return functionReturnedValue;
+			return false;
 		}
 	}
 	public bool PerformTask_ErrHdlr(string sControlID,string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
@@ -1080,8 +1069,7 @@ public bool Constructor_Start(ref Dictionary<string,object> htContextItems)
 		catch(Exception exx)
 		{
 			FillMessageObject("DocumentReferenceInquiry : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
-			bool functionReturnedValue = false;
-			return functionReturnedValue;
+			return false;
 		}
 	}
 
