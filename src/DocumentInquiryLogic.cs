@@ -26,12 +26,10 @@ namespace App.ScreenCallouts
 		/// <returns>Object</returns>
 		public IControl GetControl(string sControlID)
 		{
-			IControl objCtrl;
 			try
 			{
 				// No control is supplied, so callers always receive null and must handle it.
-				objCtrl = null;
-				return objCtrl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -124,12 +122,10 @@ namespace App.ScreenCallouts
 		/// <returns>Object</returns>
 		public IGlobalVariable GetVariable(string sVariable)
 		{
-			IGlobalVariable objVar;
 			try
 			{
 				// Returns null for any variable name, so callers must handle a missing variable.
-				objVar = null;
-				return objVar;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -826,12 +822,10 @@ namespace App.ScreenCallouts
 		/// <returns>Object</returns>
 		public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
 		{
-			IControl objCtrl;
 			try
 			{
 				// Returns null for any control id. The _End and _ErrHdlr variants do the same.
-				objCtrl = null;
-				return objCtrl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -844,11 +838,9 @@ namespace App.ScreenCallouts
 		
 		public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
 		{
-			IControl objCtrl;
 			try
 			{
-				objCtrl = null;
-				return objCtrl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -865,11 +857,9 @@ namespace App.ScreenCallouts
 		/// <param name="htContextItems">Hashtable containing Web call parameters</param>
 		public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
 		{
-			IControl objCtrl;
 			try
 			{
-				objCtrl = null;
-				return objCtrl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -882,11 +872,9 @@ namespace App.ScreenCallouts
 		
 		public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
 		{
-			IControl objCtrl;
 			try
 			{
-				objCtrl = null;
-				return objCtrl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -905,11 +893,9 @@ namespace App.ScreenCallouts
 		/// <param name="htContextItems">Hashtable containing Web call parameters</param>
 		public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
 		{
-			IControl objCtrl;
 			try
 			{
-				objCtrl = null;
-				return objCtrl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -921,11 +907,9 @@ namespace App.ScreenCallouts
 	
 		public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
 		{
-			IControl objCtrl;
 			try
 			{
-				objCtrl = null;
-				return objCtrl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -1288,13 +1272,11 @@ namespace App.ScreenCallouts
 		/// <returns>Object</returns>
 		public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
 		{
-			IGlobalVariable objVar;
 			try
 			{
 				// Dictionary overload of GetVariable. It also returns null and leaves both ref
 				// arguments unchanged.
-				objVar = null;
-				return objVar;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -1307,11 +1289,9 @@ namespace App.ScreenCallouts
 		
 		public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
 		{
-			IGlobalVariable objVar;
 			try
 			{
-				objVar = null;
-				return objVar;
+				return null;
 			}
 			catch (Exception ex)
 			{
