@@ -23,16 +23,13 @@ namespace App.ScreenCallouts
         #region ILBO Methods
         public Ramco.VW.RT.Web.Controls.IControl GetControl(String sControlID)
         {
-            // The default for an interface type is null. Returning null tells the caller this
-            // callout supplies no control of its own.
-            Ramco.VW.RT.Web.Controls.IControl IControl_Object = default(Ramco.VW.RT.Web.Controls.IControl);
-
+            // Returning null tells the caller this callout supplies no control of its own.
             try
             {
 
 
                 // Null is returned on every normal path.
-                return IControl_Object;
+                return null;
             }
             catch (Exception exx)
             {
@@ -52,12 +49,11 @@ namespace App.ScreenCallouts
         {
             // An empty string is the default value returned when the callout does not supply the
             // data item.
-            String sDataItem_Val = "";
             try
             {
 
 
-                return sDataItem_Val;
+                return "";
             }
             catch (Exception exx)
             {
@@ -103,12 +99,11 @@ namespace App.ScreenCallouts
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(String sVariable)
         {
             // Null here means no global variable is supplied by this callout.
-            Ramco.VW.RT.Web.Controls.IGlobalVariable IGlobalVariable_Object = null;
             try
             {
 
 
-                return IGlobalVariable_Object;
+                return null;
             }
             catch (Exception exx)
             {
@@ -141,12 +136,11 @@ namespace App.ScreenCallouts
         public Int64 GetDataItemInstances(String sLinkID, String sDataItemName)
         {
             // The default instance count is 1, meaning a single instance of the data item.
-            Int64 nDataItemInstances = 1;
             try
             {
 
 
-                return nDataItemInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -234,10 +228,7 @@ namespace App.ScreenCallouts
             }
             catch (Exception exx)
             {
-                // The message is built with String.Concat over an array, giving the same text as +
-                // concatenation.
-                string[] sParameters = { "ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sParameters), "ILBO0016", exx.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -249,8 +240,7 @@ namespace App.ScreenCallouts
             }
             catch (Exception exx)
             {
-                string[] sParameters = { "ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(sParameters), "ILBO0017", exx.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
 
                 throw new Exception(exx.Message, exx);
             }
@@ -261,9 +251,8 @@ namespace App.ScreenCallouts
             try
             {
                 // An empty string means no display URL override.
-                String sDisplayURL = "";
 
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -294,11 +283,10 @@ namespace App.ScreenCallouts
         {
             // This default is the boxed value true, unlike the GetContextValue_* hooks, which
             // default to null.
-            object sContextValue = true;
             try
             {
                 // The boxed true is always returned.
-                return sContextValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -348,9 +336,7 @@ namespace App.ScreenCallouts
         {
             // The Begin/End task and service hooks below have no try/catch. They return true,
             // leaving processing to continue, and do nothing else.
-            bool bResult = true;
-
-            return bResult;
+            return true;
         }
 
         /// <summary>
@@ -362,9 +348,7 @@ namespace App.ScreenCallouts
         /// <returns>bool value</returns>
         public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            bool bResult = true;
-
-            return bResult;
+            return true;
         }
 
         /// <summary>
@@ -374,10 +358,7 @@ namespace App.ScreenCallouts
         /// <returns>bool value</returns>
         public bool EndPerformTask_Start(IAsyncResult ar)
         {
-            bool bResult = true;
-
-
-            return bResult;
+            return true;
         }
 
         /// <summary>
@@ -394,9 +375,7 @@ namespace App.ScreenCallouts
         /// <returns>bool value</returns>
         public bool EndPerformTask_End(IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool bResult = true;
-
-            return bResult;
+            return true;
         }
 
         /// <summary>
@@ -413,9 +392,7 @@ namespace App.ScreenCallouts
         /// <returns>bool value</returns>
         public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool bResult = true;
-
-            return bResult;
+            return true;
         }
 
         /// <summary>
@@ -432,9 +409,7 @@ namespace App.ScreenCallouts
         /// <returns>bool value</returns>
         public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool bResult = true;
-
-            return bResult;
+            return true;
         }
 
         /// <summary>
@@ -451,10 +426,7 @@ namespace App.ScreenCallouts
         /// <returns>bool value</returns>
         public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool bResult = true;
-
-
-            return bResult;
+            return true;
         }
 
         /// <summary>
@@ -468,9 +440,7 @@ namespace App.ScreenCallouts
         {
             // The exception is passed by ref, so a hook could replace it. This one leaves it
             // untouched and returns true.
-            bool bResult = true;
-
-            return bResult;
+            return true;
         }
 
         /// <summary>
@@ -486,9 +456,7 @@ namespace App.ScreenCallouts
         /// <returns>bool value</returns>
         public bool EndPerformTask_After_Context(IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool bResult = true;
-
-            return bResult;
+            return true;
         }
 
         /// <summary>
@@ -501,9 +469,7 @@ namespace App.ScreenCallouts
         /// <returns>bool value</returns>
         public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
-            bool bResult = true;
-
-            return bResult;
+            return true;
         }
 
         /// <summary>
@@ -514,9 +480,7 @@ namespace App.ScreenCallouts
         /// <returns>bool value</returns>
         public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
         {
-            bool bResult = true;
-
-            return bResult;
+            return true;
         }
 
         /// <summary>
@@ -526,9 +490,7 @@ namespace App.ScreenCallouts
         /// <returns>bool value</returns>
         public bool EndExecuteService_End(ref IAsyncResult ar)
         {
-            bool bResult = true;
-
-            return bResult;
+            return true;
         }
 
         /// <summary>
@@ -540,9 +502,7 @@ namespace App.ScreenCallouts
         /// <returns>bool value</returns>
         public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref System.Exception ex)
         {
-            bool bResult = true;
-
-            return bResult;
+            return true;
         }
 
         /// <summary>
@@ -553,9 +513,7 @@ namespace App.ScreenCallouts
         /// <returns>bool value</returns>
         public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref System.Exception ex)
         {
-            bool bResult = true;
-
-            return bResult;
+            return true;
         }
 
         /// <summary>
@@ -573,9 +531,7 @@ namespace App.ScreenCallouts
         /// <returns>bool value</returns>
         public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool bResult = true;
-
-            return bResult;
+            return true;
         }
 
         #region Changes done in Shared.t4
@@ -1054,12 +1010,11 @@ public void AddViewInfo_ErrHdlr(ref System.Collections.Hashtable htContextItems,
    /// </summary>
    public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref string sControlID)
         {
-            Ramco.VW.RT.Web.Controls.IControl IControl_Object = default(Ramco.VW.RT.Web.Controls.IControl);
 
             try
             {
 
-                return IControl_Object;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1071,12 +1026,11 @@ public void AddViewInfo_ErrHdlr(ref System.Collections.Hashtable htContextItems,
         
 public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref System.Collections.Hashtable htContextItems, ref string sControlID)
         {
-            Ramco.VW.RT.Web.Controls.IControl IControl_Object = default(Ramco.VW.RT.Web.Controls.IControl);
 
             try
             {
 
-                return IControl_Object;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1088,13 +1042,12 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref System.Collections
         
 public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref string sControlID)
         {
-            Ramco.VW.RT.Web.Controls.IControl IControl_Object = default(Ramco.VW.RT.Web.Controls.IControl);
 
             try
             {
 
                 
-                return IControl_Object;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1106,13 +1059,12 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.G
         
 public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.Hashtable htContextItems, ref string sControlID)
         {
-            Ramco.VW.RT.Web.Controls.IControl IControl_Object = default(Ramco.VW.RT.Web.Controls.IControl);
 
             try
             {
 
                 
-                return IControl_Object;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1124,13 +1076,12 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.H
         
 public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref string sControlID, ref System.Exception exx)
         {
-            Ramco.VW.RT.Web.Controls.IControl IControl_Object = default(Ramco.VW.RT.Web.Controls.IControl);
 
             try
             {
 
                 
-                return IControl_Object;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1142,13 +1093,12 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
         
 public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref string sControlID, ref System.Exception exx)
         {
-            Ramco.VW.RT.Web.Controls.IControl IControl_Object = default(Ramco.VW.RT.Web.Controls.IControl);
 
             try
             {
 
                 
-                return IControl_Object;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1164,12 +1114,11 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
      /// </summary>
      public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref System.Int64 nInstance, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            String sDataItem_Val = "";
             try
             {
 
 
-                return sDataItem_Val;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1181,12 +1130,11 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
         
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref System.Int64 nInstance, ref System.Collections.Hashtable htContextItems)
         {
-            String sDataItem_Val = "";
             try
             {
 
 
-                 return sDataItem_Val;
+                 return "";
             }
             catch (Exception exx)
             {
@@ -1198,12 +1146,11 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
         
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref System.Int64 nInstance, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            String sDataItem_Val = "";
             try
             {
 
                
-                return sDataItem_Val;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1215,12 +1162,11 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
         
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref System.Int64 nInstance, ref System.Collections.Hashtable htContextItems)
         {
-            String sDataItem_Val = "";
             try
             {
 
                
-                return sDataItem_Val;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1232,12 +1178,11 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
         
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Int64 nInstance, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception exx)
         {
-            String sDataItem_Val = "";
             try
             {
 
                
-                return sDataItem_Val;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1249,12 +1194,11 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
         
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Int64 nInstance, ref System.Collections.Hashtable htContextItems, ref System.Exception exx)
         {
-            String sDataItem_Val = "";
             try
             {
 
                
-                return sDataItem_Val;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1269,12 +1213,11 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
      /// </summary>
      public System.Int64 GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            Int64 nDataItemInstances = 1;
             try
             {
 
 
-                return nDataItemInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1286,12 +1229,11 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
         
            public System.Int64 GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
         {
-            Int64 nDataItemInstances = 1;
             try
             {
 
 
-                 return nDataItemInstances;
+                 return 1;
             }
             catch (Exception exx)
             {
@@ -1303,12 +1245,11 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
         
             public System.Int64 GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            Int64 nDataItemInstances = 1;
             try
             {
 
                 
-                return nDataItemInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1320,12 +1261,11 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
         
              public System.Int64 GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
         {
-            Int64 nDataItemInstances = 1;
             try
             {
 
                 
-                return nDataItemInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1337,12 +1277,11 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
         
             public System.Int64 GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception exx)
         {
-            Int64 nDataItemInstances = 1;
             try
             {
 
                 
-                return nDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1354,12 +1293,11 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
         
             public System.Int64 GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems, ref System.Exception exx)
         {
-            Int64 nDataItemInstances = 1;
             try
             {
 
                 
-                return nDataItemInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1467,12 +1405,11 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
     /// </summary>
     public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            Ramco.VW.RT.Web.Controls.IGlobalVariable IGlobalVariable_Object = null;
             try
             {
 
 
-                return IGlobalVariable_Object;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1484,12 +1421,11 @@ public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collectio
         
 public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Hashtable htContextItems)
         {
-            Ramco.VW.RT.Web.Controls.IGlobalVariable IGlobalVariable_Object = null;
             try
             {
 
 
-                return IGlobalVariable_Object;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2280,11 +2216,10 @@ public bool PerformTask_Before_ExecuteService(String sControlID, String sEventNa
        /// </summary>
        public object GetContextValue_Start(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            object sContextValue = null;
             try
             {
 
-                return sContextValue; ;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2296,11 +2231,10 @@ public bool PerformTask_Before_ExecuteService(String sControlID, String sEventNa
         
         public object GetContextValue_Start(ref string sContextName, ref System.Collections.Hashtable htContextItems)
         {
-            object sContextValue = null;
             try
             {
 
-                 return sContextValue; ;
+                 return null;
             }
             catch (Exception exx)
             {
@@ -2312,12 +2246,11 @@ public bool PerformTask_Before_ExecuteService(String sControlID, String sEventNa
         
            public object GetContextValue_End(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            object sContextValue = null;
             try
             {
 
                 
-                return sContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2329,12 +2262,11 @@ public bool PerformTask_Before_ExecuteService(String sControlID, String sEventNa
         
              public object GetContextValue_End(ref string sContextName, ref System.Collections.Hashtable htContextItems)
         {
-            object sContextValue = null;
             try
             {
 
                 
-                return sContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2346,12 +2278,11 @@ public bool PerformTask_Before_ExecuteService(String sControlID, String sEventNa
         
         public object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
-            object sContextValue = null;
             try
             {
 
                 
-                return sContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2363,12 +2294,11 @@ public bool PerformTask_Before_ExecuteService(String sControlID, String sEventNa
         
           public object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
         {
-            object sContextValue = null;
             try
             {
 
                 
-                return sContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2627,7 +2557,6 @@ public bool PerformTask_Before_ExecuteService(String sControlID, String sEventNa
         {
             try
             {
-                String sDisplayURL = "";
 
 
 
@@ -2635,7 +2564,7 @@ public bool PerformTask_Before_ExecuteService(String sControlID, String sEventNa
 
 
 
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2649,7 +2578,6 @@ public bool PerformTask_Before_ExecuteService(String sControlID, String sEventNa
         {
             try
             {
-                String sDisplayURL = "";
 
 
 
@@ -2657,7 +2585,7 @@ public bool PerformTask_Before_ExecuteService(String sControlID, String sEventNa
 
 
 
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2671,7 +2599,6 @@ public bool PerformTask_Before_ExecuteService(String sControlID, String sEventNa
         {
             try
             {
-                String sDisplayURL = "";
 
 
 
@@ -2679,7 +2606,7 @@ public bool PerformTask_Before_ExecuteService(String sControlID, String sEventNa
 
 
 
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
