@@ -29,15 +29,13 @@ namespace App.ScreenCallouts
             // provided by this screen" and not dereference it.
             try
             {
-                IControl ctrlRet=null;
-
                 #region Start of user defined IContext.GetControl() pre code block
                 #endregion
 
                 #region Start of user defined IContext.GetControl() post code block
                 #endregion
 
-                return ctrlRet;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -62,15 +60,13 @@ namespace App.ScreenCallouts
             // An empty string is returned for every link, data item and instance, never null.
             try
             {
-                string sRetVal="";
-
                 #region Start of user defined IContext.GetDataItem() pre code block
                 #endregion
 
                 #region Start of user defined IContext.GetDataItem() post code block
                 #endregion
 
-                return sRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -118,15 +114,13 @@ namespace App.ScreenCallouts
             {
                 // One instance is reported for every data item. A caller that loops from 1 to this
                 // count therefore visits exactly one instance.
-                long lInstances=1;
-
                 #region Start of user defined IContext.GetDataItemInstances() pre code block
                 #endregion
 
                 #region Start of user defined IContext.GetDataItemInstances() post code block
                 #endregion
 
-                return lInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -172,15 +166,13 @@ namespace App.ScreenCallouts
             try
             {
                 // GetVariable returns null for every variable name.
-                IGlobalVariable ctrlRet=null;
-
                 #region Start of user defined IContext.GetVariable() pre code block
                 #endregion
 
                 #region Start of user defined IContext.GetVariable() post code block
                 #endregion
 
-                return ctrlRet;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -389,15 +381,13 @@ namespace App.ScreenCallouts
             try
             {
                 // An empty URL is returned for every tab, never null.
-                string sRetURL="";
-
                 #region Start of user defined IUI.GetDisplayURL() pre-process code block
                 #endregion
 
                 #region Start of user defined IUI.GetDisplayURL() post-process code block
                 #endregion
 
-                return sRetURL;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -1051,10 +1041,8 @@ namespace App.ScreenCallouts
            #region Start of user defined IIlboCallOut.GetControl_Start() pre-process code block
                         // A null control is returned from the start hook, which leaves the control
                         // lookup to the host.
-                        IControl ctrlRet=null;
-                        
 			// The return sits in the pre block, so the post block below is never reached.
-			return ctrlRet;
+			return null;
             #endregion
 
            #region Start of user defined IIlboCallOut.GetControl_Start() post-process code block
@@ -1076,9 +1064,7 @@ namespace App.ScreenCallouts
            #region Start of user defined IIlboCallOut.GetControl_Start() pre-process code block
                         // This matches the Dictionary overload. Both return null for every control
                         // ID.
-                        IControl ctrlRet=null;
-                        
-			return ctrlRet;
+			return null;
             #endregion
 
            #region Start of user defined IIlboCallOut.GetControl_Start() post-process code block
@@ -1103,9 +1089,7 @@ namespace App.ScreenCallouts
 
            #region Start of user defined IIlboCallOut.GetControl_End() post-process code block
                         // The end hook returns null from its post block, after an empty pre block.
-                        IControl ctrlRet=null;
-                        
-			return ctrlRet;
+			return null;
             #endregion
         }
 
@@ -1127,9 +1111,7 @@ namespace App.ScreenCallouts
 
            #region Start of user defined IIlboCallOut.GetControl_End() post-process code block
                         // This matches the Dictionary overload of GetControl_End.
-                        IControl ctrlRet=null;
-                        
-			return ctrlRet;
+			return null;
             #endregion
         }
 
@@ -1153,9 +1135,7 @@ namespace App.ScreenCallouts
            #region Start of user defined IIlboCallOut.GetControl_ErrHdlr() post-process code block
                         // The error hook returns null for every control ID. exx is passed by ref
                         // but is left unchanged.
-                        IControl ctrlRet=null;
-                        
-			return ctrlRet;
+			return null;
             #endregion
         }
         /// <summary>
@@ -1178,9 +1158,7 @@ namespace App.ScreenCallouts
            #region Start of user defined IIlboCallOut.GetControl_ErrHdlr() post-process code block
                         // This matches the Dictionary overload. exx is not reassigned, so the host
                         // keeps the same exception object.
-                        IControl ctrlRet=null;
-                        
-			return ctrlRet;
+			return null;
             #endregion
         }
         /// <summary>
@@ -1200,9 +1178,7 @@ namespace App.ScreenCallouts
            #region Start of user defined IIlboCallOut.GetDataItem_Start() pre-process code block
                         // An empty string, not null, is returned from the start hook for every
                         // link, item and instance.
-                        string sRetVal="";
-                        
-			return sRetVal;
+			return "";
             #endregion
 
            #region Start of user defined IIlboCallOut.GetDataItem_Start() post-process code block
@@ -1226,9 +1202,7 @@ namespace App.ScreenCallouts
            #region Start of user defined IIlboCallOut.GetDataItem_Start() pre-process code block
                         // This has the same result as the Dictionary overload. The ref arguments
                         // are left unchanged.
-                        string sRetVal="";
-                        
-			return sRetVal;
+			return "";
             #endregion
 
            #region Start of user defined IIlboCallOut.GetDataItem_Start() post-process code block
@@ -1256,9 +1230,7 @@ namespace App.ScreenCallouts
            #region Start of user defined IIlboCallOut.GetDataItem_End() post-process code block
                         // The end hook returns an empty string. The ref arguments are not
                         // modified.
-                        string sRetVal="";
-                        
-			return sRetVal;
+			return "";
             #endregion
         }
 
@@ -1282,9 +1254,7 @@ namespace App.ScreenCallouts
 
            #region Start of user defined IIlboCallOut.GetDataItem_End() post-process code block
                         // This matches the Dictionary overload of GetDataItem_End.
-                        string sRetVal="";
-                        
-			return sRetVal;
+			return "";
             #endregion
         }
 
@@ -1309,9 +1279,7 @@ namespace App.ScreenCallouts
 
            #region Start of user defined IIlboCallOut.GetDataItem_ErrHdlr() post-process code block
                         // The error hook returns an empty string and leaves exx unchanged.
-                        string sRetVal="";
-                        
-			return sRetVal;
+			return "";
             #endregion
         }
         /// <summary>
@@ -1335,9 +1303,7 @@ namespace App.ScreenCallouts
 
            #region Start of user defined IIlboCallOut.GetDataItem_ErrHdlr() post-process code block
                         // This matches the Dictionary overload of GetDataItem_ErrHdlr.
-                        string sRetVal="";
-                        
-			return sRetVal;
+			return "";
             #endregion
         }
         /// <summary>
@@ -1356,9 +1322,7 @@ namespace App.ScreenCallouts
            #region Start of user defined IIlboCallOut.GetDataItemInstances_Start() pre-process code block
             			// One instance is reported, which is the same default as
             			// IContext.GetDataItemInstances above. The ref names are left unchanged.
-            			long lInstances=1;
-                        
-			return lInstances;
+			return 1;
             #endregion
 
            #region Start of user defined IIlboCallOut.GetDataItemInstances_Start() post-process code block
@@ -1380,9 +1344,7 @@ namespace App.ScreenCallouts
         {
            #region Start of user defined IIlboCallOut.GetDataItemInstances_Start() pre-process code block
             			// This has the same count of 1 as the Dictionary overload.
-            			long lInstances=1;
-                        
-			return lInstances;
+			return 1;
             #endregion
 
            #region Start of user defined IIlboCallOut.GetDataItemInstances_Start() post-process code block
@@ -1408,9 +1370,7 @@ namespace App.ScreenCallouts
 
            #region Start of user defined IIlboCallOut.GetDataItemInstances_End() post-process code block
             			// The end hook also reports one instance, so start and end agree.
-            			long lInstances=1;
-                        
-			return lInstances;
+			return 1;
             #endregion
         }
 
@@ -1434,9 +1394,7 @@ namespace App.ScreenCallouts
            #region Start of user defined IIlboCallOut.GetDataItemInstances_End() post-process code block
             			// This has the same count of 1 as the Dictionary overload of
             			// GetDataItemInstances_End.
-            			long lInstances=1;
-                        
-			return lInstances;
+			return 1;
             #endregion
         }
 
@@ -1460,9 +1418,7 @@ namespace App.ScreenCallouts
 
            #region Start of user defined IIlboCallOut.GetDataItemInstances_ErrHdlr() post-process code block
             			// The error hook reports one instance, not 0, and leaves ex unchanged.
-            			long lInstances=1;
-                        
-			return lInstances;
+			return 1;
             #endregion
         }
         /// <summary>
@@ -1485,9 +1441,7 @@ namespace App.ScreenCallouts
 
            #region Start of user defined IIlboCallOut.GetDataItemInstances_ErrHdlr() post-process code block
             			// This matches the Dictionary overload and returns 1.
-            			long lInstances=1;
-                        
-			return lInstances;
+			return 1;
             #endregion
         }
         /// <summary>
@@ -1641,9 +1595,7 @@ namespace App.ScreenCallouts
            #region Start of user defined IIlboCallOut.GetVariable() pre-process code block
                         // The hook returns null for every variable name. The ref name is left
                         // unchanged.
-                        IGlobalVariable ctrlRet=null;
-                        
-			return ctrlRet;
+			return null;
             #endregion
 
            #region Start of user defined IIlboCallOut.GetVariable() post-process code block
@@ -1664,9 +1616,7 @@ namespace App.ScreenCallouts
         {
            #region Start of user defined IIlboCallOut.GetVariable() pre-process code block
                         // This matches the Dictionary overload and returns null.
-                        IGlobalVariable ctrlRet=null;
-                        
-			return ctrlRet;
+			return null;
             #endregion
 
            #region Start of user defined IIlboCallOut.GetVariable() post-process code block
@@ -1689,13 +1639,12 @@ namespace App.ScreenCallouts
         {
            #region Start of user defined IIlboCallOut.PerformTask_Start() pre-process code block
                         // The hook reports success for every control and event.
-                        bool bRetVal=true;
 			            // sTargetURL is an out parameter and must be assigned before returning.
 			            // Here it is set to an empty string.
 			            sTargetURL="";
                         
 			// The return is in the pre block, so the post block is never reached.
-			return bRetVal;
+			return true;
 			#endregion
 
            #region Start of user defined IIlboCallOut.PerformTask_Start() post-process code block
@@ -1718,12 +1667,11 @@ namespace App.ScreenCallouts
         {
            #region Start of user defined IIlboCallOut.PerformTask_Start() pre-process code block
                         // This gives the same success result as the Dictionary overload.
-                        bool bRetVal=true;
 			            // The out parameter must be assigned on this path as well. It gets an
 			            // empty string.
 			            sTargetURL="";
                         
-			return bRetVal;
+			return true;
             #endregion
 
            #region Start of user defined IIlboCallOut.PerformTask_Start() post-process code block
@@ -1753,11 +1701,10 @@ namespace App.ScreenCallouts
            #region Start of user defined IIlboCallOut.PerformTask_After_Context() pre-process code block
                         // Success is returned after context setup. None of the passed handles are
                         // used or reassigned.
-                        bool bRetVal=true;
 			            // An empty out value is assigned to satisfy the out contract.
 			            sTargetURL="";
                         
-			return bRetVal;
+			return true;
             #endregion
 
            #region Start of user defined IIlboCallOut.PerformTask_After_Context() post-process code block
@@ -1786,11 +1733,10 @@ namespace App.ScreenCallouts
         {
            #region Start of user defined IIlboCallOut.PerformTask_After_Context() pre-process code block
                         // This matches the Dictionary overload of PerformTask_After_Context.
-                        bool bRetVal=true;
 			            // sTargetURL receives an empty string, because it is an out parameter.
 			            sTargetURL="";
                         
-			return bRetVal;
+			return true;
 			#endregion
 
            #region Start of user defined IIlboCallOut.PerformTask_After_Context() post-process code block
@@ -1820,11 +1766,10 @@ namespace App.ScreenCallouts
            #region Start of user defined IIlboCallOut.PerformTask_Before_ExecuteService() pre-process code block
                         // True is returned before the service call. The session, message, launcher
                         // and broker handles are left as passed.
-                        bool bRetVal=true;
 			            // The out parameter is assigned an empty string.
 			            sTargetURL="";
                         
-			return bRetVal;
+			return true;
             #endregion
 
            #region Start of user defined IIlboCallOut.PerformTask_Before_ExecuteService() post-process code block
@@ -1854,11 +1799,10 @@ namespace App.ScreenCallouts
            #region Start of user defined IIlboCallOut.PerformTask_Before_ExecuteService() pre-process code block
                         // This matches the Dictionary overload of
                         // PerformTask_Before_ExecuteService.
-                        bool bRetVal=true;
 			            // An empty string is assigned because sTargetURL is an out parameter.
 			            sTargetURL="";
                         
-			return bRetVal;
+			return true;
             #endregion
 
            #region Start of user defined IIlboCallOut.PerformTask_Before_ExecuteService() post-process code block
@@ -1889,11 +1833,10 @@ namespace App.ScreenCallouts
            #region Start of user defined IIlboCallOut.PerformTask_After_ExecuteService() pre-process code block
                         // True is returned whatever bServiceResult holds. bServiceResult is passed
                         // by ref but is not reassigned.
-                        bool bRetVal=true;
 			            // The out parameter receives an empty string.
 			            sTargetURL="";
                         
-			return bRetVal;
+			return true;
 			#endregion
 
            #region Start of user defined IIlboCallOut.PerformTask_After_ExecuteService() post-process code block
@@ -1923,11 +1866,10 @@ namespace App.ScreenCallouts
         {
            #region Start of user defined IIlboCallOut.PerformTask_After_ExecuteService() pre-process code block
                         // This matches the Dictionary overload. bServiceResult is left unchanged.
-                        bool bRetVal=true;
 			            // An empty string is assigned to satisfy the out contract.
 			            sTargetURL="";
                         
-			return bRetVal;
+			return true;
 			#endregion
 
            #region Start of user defined IIlboCallOut.PerformTask_After_ExecuteService() post-process code block
@@ -1956,11 +1898,10 @@ namespace App.ScreenCallouts
         {
            #region Start of user defined IIlboCallOut.PerformTask_End() pre-process code block
                         // The end hook returns true regardless of bServiceResult.
-                        bool bRetVal=true;
 			            // sTargetURL is set to an empty string on this path.
 			            sTargetURL="";
                         
-			return bRetVal;
+			return true;
             #endregion
 
            #region Start of user defined IIlboCallOut.PerformTask_End() post-process code block
@@ -1990,11 +1931,10 @@ namespace App.ScreenCallouts
         {
            #region Start of user defined IIlboCallOut.PerformTask_End() pre-process code block
                         // This matches the Dictionary overload of PerformTask_End.
-                        bool bRetVal=true;
 			            // An empty string is assigned because sTargetURL is an out parameter.
 			            sTargetURL="";
                         
-			return bRetVal;
+			return true;
             #endregion
 
            #region Start of user defined IIlboCallOut.PerformTask_End() post-process code block
@@ -2019,12 +1959,11 @@ namespace App.ScreenCallouts
         {
            #region Start of user defined IIlboCallOut.PerformTask_ErrHdlr() pre-process code block
                         // The error hook returns true and does not reassign ex.
-                        bool bRetVal=true;
 			            // The out parameter must be set even on the error path. It receives an
 			            // empty string.
 			            sTargetURL="";
                         
-			return bRetVal;
+			return true;
             #endregion
 
            #region Start of user defined IIlboCallOut.PerformTask_ErrHdlr() post-process code block
@@ -2048,11 +1987,10 @@ namespace App.ScreenCallouts
         {
            #region Start of user defined IIlboCallOut.PerformTask_ErrHdlr() pre-process code block
                         // This matches the Dictionary overload of PerformTask_ErrHdlr.
-                        bool bRetVal=true;
 			            // An empty string is assigned to the out parameter.
 			            sTargetURL="";
                         
-			return bRetVal;
+			return true;
             #endregion
 
            #region Start of user defined IIlboCallOut.PerformTask_ErrHdlr() post-process code block
@@ -2682,9 +2620,7 @@ namespace App.ScreenCallouts
                         // The start hook returns null for every context name.
                         // IContext.GetContextValue above returns true instead, so the two defaults
                         // differ.
-                        object sContextValue=null;
-                        
-			return sContextValue;
+			return null;
             #endregion
 
            #region Start of user defined IIlboCallOut.GetContextValue_Start() post-process code block
@@ -2705,9 +2641,7 @@ namespace App.ScreenCallouts
         {
            #region Start of user defined IIlboCallOut.GetContextValue_Start() pre-process code block
                         // This matches the Dictionary overload and returns null.
-                        object sContextValue=null;
-                        
-			return sContextValue;
+			return null;
             #endregion
 
            #region Start of user defined IIlboCallOut.GetContextValue_Start() post-process code block
@@ -2732,9 +2666,7 @@ namespace App.ScreenCallouts
 
            #region Start of user defined IIlboCallOut.GetContextValue_End() post-process code block
                         // The end hook returns null for every context name.
-                        object sContextValue=null;
-                        
-			return sContextValue;
+			return null;
             #endregion
         }
 
@@ -2756,9 +2688,7 @@ namespace App.ScreenCallouts
 
            #region Start of user defined IIlboCallOut.GetContextValue_End() post-process code block
                         // This matches the Dictionary overload of GetContextValue_End.
-                        object sContextValue=null;
-                        
-			return sContextValue;
+			return null;
             #endregion
         }
 
@@ -2781,9 +2711,7 @@ namespace App.ScreenCallouts
 
            #region Start of user defined IIlboCallOut.GetContextValue_ErrHdlr() post-process code block
                         // The error hook returns null and leaves ex unchanged.
-                        object sContextValue=null;
-                        
-			return sContextValue;
+			return null;
             #endregion
         }
         /// <summary>
@@ -2805,9 +2733,7 @@ namespace App.ScreenCallouts
 
            #region Start of user defined IIlboCallOut.GetContextValue_ErrHdlr() post-process code block
                         // This matches the Dictionary overload of GetContextValue_ErrHdlr.
-                        object sContextValue=null;
-                        
-			return sContextValue;
+			return null;
             #endregion
         }
         /// <summary>
@@ -3130,10 +3056,8 @@ namespace App.ScreenCallouts
         {
            #region Start of user defined IIlboCallOut.GetDisplayURL_Start() pre-process code block
                         // An empty URL is returned for every tab, never null.
-                        string sRetURL="";
-                        
 			// The return is in the pre block, so the post block is never reached.
-			return sRetURL;
+			return "";
             #endregion
 
            #region Start of user defined IIlboCallOut.GetDisplayURL_Start() post-process code block
@@ -3154,9 +3078,7 @@ namespace App.ScreenCallouts
 
            #region Start of user defined IIlboCallOut.GetDisplayURL_End() post-process code block
                         // The end hook also returns an empty URL.
-                        string sRetURL="";
-                        
-			return sRetURL;
+			return "";
             #endregion
         }
 
@@ -3174,9 +3096,7 @@ namespace App.ScreenCallouts
 
            #region Start of user defined IIlboCallOut.GetDisplayURL_ErrHdlr() post-process code block
                         // The error hook returns an empty URL and does not reassign ex.
-                        string sRetURL="";
-                        
-			return sRetURL;
+			return "";
             #endregion
         }
         /// <summary>
