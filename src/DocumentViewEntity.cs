@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
 using Ramco.VW.RT.State;
@@ -337,7 +338,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public bool Constructor_Start(ref global::System.Collections.Hashtable htContextItems)
+        public bool Constructor_Start(ref Hashtable htContextItems)
         {
             try
             {
@@ -360,7 +361,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public bool Constructor_After_AddViewInfo(ref global::System.Collections.Hashtable htContextItems)
+        public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
         {
             try
             {
@@ -383,7 +384,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public bool Constructor_After_InitializeControls(ref global::System.Collections.Hashtable htContextItems)
+        public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
         {
             try
             {
@@ -407,7 +408,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public bool Constructor_End(ref global::System.Collections.Hashtable htContextItems)
+        public bool Constructor_End(ref Hashtable htContextItems)
         {
             try
             {
@@ -441,7 +442,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void InitializeControls_Start(ref global::System.Collections.Hashtable htContextItems)
+        public void InitializeControls_Start(ref Hashtable htContextItems)
         {
             try
             {
@@ -476,7 +477,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void InitializeControls_End(ref global::System.Collections.Hashtable htContextItems)
+        public void InitializeControls_End(ref Hashtable htContextItems)
         {
             try
             {
@@ -513,7 +514,7 @@ namespace App.ScreenCallouts
 
             }
         }
-        public void InitializeControls_ErrHdlr(ref global::System.Collections.Hashtable htContextItems, ref Exception exx)
+        public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
         {
             try
             {
@@ -550,7 +551,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void ResetControls_Start(ref global::System.Collections.Hashtable htContextItems)
+        public void ResetControls_Start(ref Hashtable htContextItems)
         {
             try
             {
@@ -584,7 +585,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void ResetControls_End(ref global::System.Collections.Hashtable htContextItems)
+        public void ResetControls_End(ref Hashtable htContextItems)
         {
             try
             {
@@ -617,7 +618,7 @@ namespace App.ScreenCallouts
 
             }
         }
-        public void ResetControls_ErrHdlr(ref global::System.Collections.Hashtable htContextItems, ref Exception exx)
+        public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
         {
             try
             {
@@ -655,7 +656,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void AddViewInfo_Start(ref global::System.Collections.Hashtable htContextItems)
+        public void AddViewInfo_Start(ref Hashtable htContextItems)
         {
             try
             {
@@ -688,7 +689,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void AddViewInfo_After_Context(ref global::System.Collections.Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+        public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
         {
             try
             {
@@ -723,7 +724,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void AddViewInfo_End(ref global::System.Collections.Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+        public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
         {
             try
             {
@@ -755,7 +756,7 @@ namespace App.ScreenCallouts
 
             }
         }
-        public void AddViewInfo_ErrHdlr(ref global::System.Collections.Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+        public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
         {
             try
             {
@@ -794,7 +795,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public IControl GetControl_Start(ref global::System.Collections.Hashtable htContextItems, ref string sControlID)
+        public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
             try
             {
@@ -827,7 +828,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public IControl GetControl_End(ref global::System.Collections.Hashtable htContextItems, ref string sControlID)
+        public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
             try
             {
@@ -860,7 +861,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public IControl GetControl_ErrHdlr(ref global::System.Collections.Hashtable htContextItems, ref string sControlID, ref Exception exx)
+        public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
             try
             {
@@ -899,7 +900,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public String GetDataItem_Start(ref string sLinkID, ref String sDataItemName, ref Int64 nInstance, ref global::System.Collections.Hashtable htContextItems)
+        public String GetDataItem_Start(ref string sLinkID, ref String sDataItemName, ref Int64 nInstance, ref Hashtable htContextItems)
         {
             try
             {
@@ -930,7 +931,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public String GetDataItem_End(ref string sLinkID, ref String sDataItemName, ref Int64 nInstance, ref global::System.Collections.Hashtable htContextItems)
+        public String GetDataItem_End(ref string sLinkID, ref String sDataItemName, ref Int64 nInstance, ref Hashtable htContextItems)
         {
             try
             {
@@ -962,7 +963,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public String GetDataItem_ErrHdlr(ref string sLinkID, ref String sDataItemName, ref Int64 nInstance, ref global::System.Collections.Hashtable htContextItems, ref Exception exx)
+        public String GetDataItem_ErrHdlr(ref string sLinkID, ref String sDataItemName, ref Int64 nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
             try
             {
@@ -998,7 +999,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public long GetDataItemInstances_Start(ref string sLinkID, ref String sDataItemName, ref global::System.Collections.Hashtable htContextItems)
+        public long GetDataItemInstances_Start(ref string sLinkID, ref String sDataItemName, ref Hashtable htContextItems)
         {
             try
             {
@@ -1030,7 +1031,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public long GetDataItemInstances_End(ref string sLinkID, ref String sDataItemName, ref global::System.Collections.Hashtable htContextItems)
+        public long GetDataItemInstances_End(ref string sLinkID, ref String sDataItemName, ref Hashtable htContextItems)
         {
             try
             {
@@ -1062,7 +1063,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref String sDataItemName, ref global::System.Collections.Hashtable htContextItems, ref Exception exx)
+        public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref String sDataItemName, ref Hashtable htContextItems, ref Exception exx)
         {
             try
             {
@@ -1096,7 +1097,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void SetDataItem_Start(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, ref String sValue, ref global::System.Collections.Hashtable htContextItems)
+        public void SetDataItem_Start(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, ref String sValue, ref Hashtable htContextItems)
         {
             try
             {
@@ -1124,7 +1125,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void SetDataItem_End(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, ref String sValue, ref global::System.Collections.Hashtable htContextItems)
+        public void SetDataItem_End(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, ref String sValue, ref Hashtable htContextItems)
         {
             try
             {
@@ -1152,7 +1153,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void SetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, ref String sValue, ref global::System.Collections.Hashtable htContextItems, ref Exception ex)
+        public void SetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, ref String sValue, ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -1186,7 +1187,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public IGlobalVariable GetVariable(ref string sVariable, ref global::System.Collections.Hashtable htContextItems)
+        public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
             try
             {
@@ -1230,7 +1231,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public bool PerformTask_Start(String sControlID, String sEventName, string sEventDetails, out string sTargetURL, ref global::System.Collections.Hashtable htContextItems)
+        public bool PerformTask_Start(String sControlID, String sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
         {
             sTargetURL = "";
 
@@ -1272,7 +1273,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public bool PerformTask_After_Context(String sControlID, String sEventName, string sEventDetails, out string sTargetURL, ref global::System.Collections.Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        public bool PerformTask_After_Context(String sControlID, String sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";            
 
@@ -1310,7 +1311,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public bool PerformTask_Before_ExecuteService(String sControlID, String sEventName, string sEventDetails, out string sTargetURL, ref global::System.Collections.Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        public bool PerformTask_Before_ExecuteService(String sControlID, String sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             sTargetURL = "";
 
@@ -1356,7 +1357,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public bool PerformTask_After_ExecuteService(String sControlID, String sEventName, string sEventDetails, out string sTargetURL, ref global::System.Collections.Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        public bool PerformTask_After_ExecuteService(String sControlID, String sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
 
@@ -1403,7 +1404,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public bool PerformTask_End(String sControlID, String sEventName, string sEventDetails, out string sTargetURL, ref global::System.Collections.Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        public bool PerformTask_End(String sControlID, String sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             sTargetURL = "";
 
@@ -1450,7 +1451,7 @@ namespace App.ScreenCallouts
 
 
         }
-        public bool PerformTask_ErrHdlr(String sControlID, String sEventName, string sEventDetails, out string sTargetURL, ref global::System.Collections.Hashtable htContextItems, ref Exception ex)
+        public bool PerformTask_ErrHdlr(String sControlID, String sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
         {
             sTargetURL = "";
 
@@ -1495,7 +1496,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void UpdateScreenData_Start(ref String sTabName, ref XmlNode nodeScreenInfo, ref global::System.Collections.Hashtable htContextItems)
+        public void UpdateScreenData_Start(ref String sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
             {
@@ -1528,7 +1529,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void UpdateScreenData_Inside_SelectCase_TabName(ref String sTabName, ref XmlNode nodeScreenInfo, ref global::System.Collections.Hashtable htContextItems)
+        public void UpdateScreenData_Inside_SelectCase_TabName(ref String sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
             {
@@ -1560,7 +1561,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void UpdateScreenData_End(ref String sTabName, ref XmlNode nodeScreenInfo, ref global::System.Collections.Hashtable htContextItems)
+        public void UpdateScreenData_End(ref String sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
             {
@@ -1591,7 +1592,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void UpdateScreenData_ErrHdlr(ref String sTabName, ref XmlNode nodeScreenInfo, ref global::System.Collections.Hashtable htContextItems, ref Exception ex)
+        public void UpdateScreenData_ErrHdlr(ref String sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -1627,7 +1628,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public bool PreProcess1_Start(ref global::System.Collections.Hashtable htContextItems)
+        public bool PreProcess1_Start(ref Hashtable htContextItems)
         {
             try
             {
@@ -1655,7 +1656,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public bool PreProcess1_End(ref global::System.Collections.Hashtable htContextItems)
+        public bool PreProcess1_End(ref Hashtable htContextItems)
         {
             try
             {
@@ -1683,7 +1684,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public bool PreProcess1_ErrHdlr(ref global::System.Collections.Hashtable htContextItems, ref Exception ex)
+        public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -1713,7 +1714,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public bool PreProcess2_Start(ref global::System.Collections.Hashtable htContextItems)
+        public bool PreProcess2_Start(ref Hashtable htContextItems)
         {
             try
             {
@@ -1748,7 +1749,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public bool PreProcess2_After_ExecuteService(ref global::System.Collections.Hashtable htContextItems)
+        public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
             {
@@ -1777,7 +1778,7 @@ namespace App.ScreenCallouts
 
             }
         }
-        public bool PreProcess2_End(ref global::System.Collections.Hashtable htContextItems)
+        public bool PreProcess2_End(ref Hashtable htContextItems)
         {
             try
             {
@@ -1808,7 +1809,7 @@ namespace App.ScreenCallouts
 
             }
         }
-        public bool PreProcess2_ErrHdlr(ref global::System.Collections.Hashtable htContextItems, ref Exception ex)
+        public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -1839,7 +1840,7 @@ namespace App.ScreenCallouts
 
             }
         }
-        public bool PreProcess3_Start(ref global::System.Collections.Hashtable htContextItems)
+        public bool PreProcess3_Start(ref Hashtable htContextItems)
         {
             try
             {
@@ -1874,7 +1875,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public bool PreProcess3_After_ExecuteService(ref global::System.Collections.Hashtable htContextItems)
+        public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
             {
@@ -1902,7 +1903,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public bool PreProcess3_End(ref global::System.Collections.Hashtable htContextItems)
+        public bool PreProcess3_End(ref Hashtable htContextItems)
         {
             try
             {
@@ -1930,7 +1931,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public bool PreProcess3_ErrHdlr(ref global::System.Collections.Hashtable htContextItems, ref Exception ex)
+        public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -1961,7 +1962,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public Object GetContextValue_Start(ref string sContextName, ref global::System.Collections.Hashtable htContextItems)
+        public Object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {
             try
             {
@@ -1989,7 +1990,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public Object GetContextValue_End(ref string sContextName, ref global::System.Collections.Hashtable htContextItems)
+        public Object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         {
             try
             {
@@ -2017,7 +2018,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public Object GetContextValue_ErrHdlr(ref string sContextName, ref global::System.Collections.Hashtable htContextItems, ref Exception ex)
+        public Object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -2047,7 +2048,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public void SetContextValue_Start(ref string sContextName, ref Object sContextValue, ref global::System.Collections.Hashtable htContextItems)
+        public void SetContextValue_Start(ref string sContextName, ref Object sContextValue, ref Hashtable htContextItems)
         {
             try
             {
@@ -2072,7 +2073,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public void SetContextValue_End(ref string sContextName, ref Object sContextValue, ref global::System.Collections.Hashtable htContextItems)
+        public void SetContextValue_End(ref string sContextName, ref Object sContextValue, ref Hashtable htContextItems)
         {
             try
             {
@@ -2097,7 +2098,7 @@ namespace App.ScreenCallouts
                 throw new Exception(exx.Message, exx);
             }
         }
-        public void SetContextValue_ErrHdlr(ref string sContextName, ref Object sContextValue, ref global::System.Collections.Hashtable htContextItems, ref Exception ex)
+        public void SetContextValue_ErrHdlr(ref string sContextName, ref Object sContextValue, ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
@@ -2131,7 +2132,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref global::System.Collections.Hashtable htContextItems)
+        public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
             {
@@ -2165,7 +2166,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref global::System.Collections.Hashtable htContextItems)
+        public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         {
             try
             {
@@ -2199,7 +2200,7 @@ namespace App.ScreenCallouts
             }
 
         }
-        public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref global::System.Collections.Hashtable htContextItems, ref Exception ex)
+        public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
         {
             try
             {
