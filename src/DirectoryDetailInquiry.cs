@@ -2353,8 +2353,8 @@ namespace App.ScreenCallouts
 				// "SessionManager". Any failure here is swallowed, such as no current HttpContext,
 				// no session, a missing key or a cast failure. That keeps the caller's rethrow or
 				// return of false as the exception the user actually sees.
-				ISessionManager obj = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage IMsg = obj.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
 				// The error number, text and method label go into the session message list with an
 				// empty fourth argument and the fixed string "5" as the last argument. Every hook
 				// in this class reports through this one call, so changing the argument order

@@ -1810,12 +1810,12 @@ namespace App.ScreenCallouts
                 // This relies on HttpContext.Current, so it only finds the session on a thread
                 // that is serving the request. If it is called on any other thread, the lookup
                 // throws and the catch below silently drops the message.
-                ISessionManager session = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage imessage = session.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The arguments are the error code, the error text, the method description, an
                 // empty string and the literal "5". Their order must match the parameter order of
                 // IMessage.AddMessage.
-                imessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

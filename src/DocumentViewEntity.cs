@@ -2391,16 +2391,16 @@ namespace App.ScreenCallouts
             try
             {
 
-                ISessionManager seSessionManager;
+                ISessionManager ISManager;
                 // This needs a live HTTP request with a session. Without one, HttpContext.Current
                 // or the session entry is null, and the exception this causes is absorbed by the
                 // empty catch below.
-                seSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage mesObject = seSessionManager.GetMessageObject();
+                ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The method label is stored as given. Callers build it from their arguments, so
                 // the text the user sees echoes the control IDs, data item names and values that
                 // were in play.
-                mesObject.AddMessage(sErrNumber, sErrMessage, sMethod, "", "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, "", "5");
 
 
 

@@ -315,13 +315,13 @@ namespace App.ScreenCallouts
                 // The session manager is read from the current request's session under the key
                 // "SessionManager". Outside a web request, HttpContext.Current is null, and the
                 // catch below absorbs the failure.
-                ISessionManager isManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage iMSG = isManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
 
                 // Arguments are passed in this order: error number, message text, and the method
                 // description built by the caller. An empty string and the constant "5" are passed
                 // unchanged in the last two places.
-                iMSG.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
             catch (Exception) { }
         }

@@ -1937,8 +1937,8 @@ namespace App.ScreenCallouts
                 // This fails if there is no current HTTP context, no session, or nothing stored
                 // under the key. The empty catch below absorbs any such failure so that the
                 // caller's own exception still propagates unchanged.
-                ISessionManager objISManger = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage objIMessage = objISManger.GetMessageObject();
+                ISessionManager objISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage objIMessage = objISManager.GetMessageObject();
                 // The method description is built by the caller and includes the argument values,
                 // so the message shows which call failed and with what input.
                 objIMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");

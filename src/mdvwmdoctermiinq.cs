@@ -2158,10 +2158,10 @@ namespace App.ScreenCallouts
 				// The session key "SessionManager" must match the key the host uses to store its
 				// session manager. If the names differ, nothing is reported and no error shows.
 				Ramco.VW.RT.Web.Core.ISessionManager objSessionMgr	= (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"]; 
-				Ramco.VW.RT.Web.Core.IMessage objMsgMgr			    = objSessionMgr.GetMessageObject();
+				Ramco.VW.RT.Web.Core.IMessage objMsg			    = objSessionMgr.GetMessageObject();
 				// The last two arguments are passed as fixed values, an empty string and "5", and
 				// are the same for every message this class reports.
-				objMsgMgr.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+				objMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			} 
 			catch (System.Exception) 
 			{		
