@@ -2642,12 +2642,11 @@ namespace App.ScreenCallouts
 		{
 			try
 			{
-				// With no current HTTP request, ctx is null and the next line throws. The catch
-				// below then drops the message silently.
-				System.Web.HttpContext ctx = System.Web.HttpContext.Current;
+				// With no current HTTP request, HttpContext.Current is null and the next line
+				// throws. The catch below then drops the message silently.
                 // The session manager is read from session under the key "SessionManager". A
                 // missing entry leads to a null dereference, which the catch below swallows.
-                ISessionManager ISManager = (ISessionManager)ctx.Session["SessionManager"];
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 				IMessage IMsg;
 				IMsg = ISManager.GetMessageObject();
 				// Severity is passed as the literal "5" with an empty fourth argument. Every catch
