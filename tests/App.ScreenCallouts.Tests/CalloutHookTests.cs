@@ -12,11 +12,11 @@ using Xunit;
 namespace App.ScreenCallouts.Tests
 {
     /// <summary>
-    /// The jobs of the fifteen screen callouts, each run through the interfaces the screen runtime
-    /// calls, in a session set up as examples/Host sets it. The tests of one class run one after
-    /// another, so they never share HttpContext.Current.
+    /// The hooks of the fifteen screen callouts, each group run through the interfaces the screen
+    /// runtime calls, in a session set up as examples/Host sets it. The tests of one class run one
+    /// after another, so they never share HttpContext.Current.
     /// </summary>
-    public class CalloutJobTests
+    public class CalloutHookTests
     {
         private readonly SessionManager oSessionManager = Program.StartSession();
         private Dictionary<string, object> htContextItems = new Dictionary<string, object> { { "ILBOCode", "docinq" } };
@@ -26,7 +26,7 @@ namespace App.ScreenCallouts.Tests
         private IScreenObjectLauncher IHandler;
         private IDataBroker IDBroker;
 
-        public CalloutJobTests()
+        public CalloutHookTests()
         {
             htOriginal = htContextItems;
             ISManager = oSessionManager;
